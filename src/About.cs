@@ -1,6 +1,4 @@
 using System;
-using Microsoft.VisualBasic.CompilerServices;
-using System.Windows.Forms;
 
 namespace KhrhaeX
 {
